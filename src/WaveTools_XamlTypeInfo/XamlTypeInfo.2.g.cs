@@ -1,7 +1,5 @@
 namespace WaveTools.WaveTools_XamlTypeInfo
 {
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.UI.Xaml.Markup.Compiler"," 3.0.0.2404")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal partial class XamlTypeInfoProvider
     {
         private global::Microsoft.UI.Xaml.Markup.IXamlType CreateXamlType(int typeIndex)

@@ -7,6 +7,9 @@ namespace WaveTools.WaveTools_XamlTypeInfo
         private string[] _typeNameTable;
         private global::System.Type[] _typeTable;
         private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> _otherProviders;
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new global::System.Collections.Generic.Dictionary<global::System.Type, global::Microsoft.UI.Xaml.Markup.IXamlType>();
+        private global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember> _xamlMembers = new global::System.Collections.Generic.Dictionary<string, global::Microsoft.UI.Xaml.Markup.IXamlMember>();
         public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlTypeByType(global::System.Type type)
         {
             global::Microsoft.UI.Xaml.Markup.IXamlType xamlType;
@@ -21,7 +24,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 {
                     xamlType = CreateXamlType(typeIndex);
                 }
-                global::Microsoft.UI.Xaml.Markup.XamlUserType xamlUserType = xamlType as global::Microsoft.UI.Xaml.Markup.XamlUserType;
+                global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType xamlUserType = xamlType as global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType;
                 if (xamlType == null || (xamlUserType != null && xamlUserType.IsReturnTypeStub && !xamlUserType.IsLocalType))
                 {
                     global::Microsoft.UI.Xaml.Markup.IXamlType typeFromOtherProvider = CheckOtherMetadataProvidersForType(type);
@@ -60,7 +63,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 {
                     xamlType = CreateXamlType(typeIndex);
                 }
-                global::Microsoft.UI.Xaml.Markup.XamlUserType xamlUserType = xamlType as global::Microsoft.UI.Xaml.Markup.XamlUserType;
+                global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType xamlUserType = xamlType as global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType;
                 if (xamlType == null || (xamlUserType != null && xamlUserType.IsReturnTypeStub && !xamlUserType.IsLocalType))
                 {
                     global::Microsoft.UI.Xaml.Markup.IXamlType typeFromOtherProvider = CheckOtherMetadataProvidersForName(typeName);
@@ -431,5 +434,391 @@ namespace WaveTools.WaveTools_XamlTypeInfo
             that.Add((object)item);
         }
 
+        private void VectorAdd_90_IList(object instance, object item)
+        {
+            var that = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.SelectorBarItem>)instance;
+            that.Add((global::Microsoft.UI.Xaml.Controls.SelectorBarItem)item);
+        }
+
+        private void VectorAdd_94_ObservableCollection(object instance, object item)
+        {
+            var that = (global::System.Collections.Generic.ICollection<string>)instance;
+            that.Add((string)item);
+        }
+
+        private void VectorAdd_95_Collection(object instance, object item)
+        {
+            var that = (global::System.Collections.Generic.ICollection<string>)instance;
+            that.Add((string)item);
+        }
+
+        private void VectorAdd_102_List(object instance, object item)
+        {
+            var that = (global::System.Collections.Generic.ICollection<string>)instance;
+            that.Add((string)item);
+        }
+
+        private void VectorAdd_112_IList(object instance, object item)
+        {
+            var that = (global::System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance;
+            that.Add((global::Microsoft.UI.Xaml.Controls.TreeViewNode)item);
+        }
+
+        private object get_0_MainWindow_NavigationView(object instance)
+        {
+            var that = (global::WaveTools.MainWindow)instance;
+            return that.NavigationView;
+        }
+        private object get_1_MainView_Pictures(object instance)
+        {
+            var that = (global::WaveTools.Views.MainView)instance;
+            return that.Pictures;
+        }
+        private object get_2_NotifyGalleryView_Pictures(object instance)
+        {
+            var that = (global::WaveTools.Views.NotifyViews.NotifyGalleryView)instance;
+            return that.Pictures;
+        }
+        private void set_2_NotifyGalleryView_Pictures(object instance, object Value)
+        {
+            var that = (global::WaveTools.Views.NotifyViews.NotifyGalleryView)instance;
+            that.Pictures = (global::System.Collections.Generic.List<string>)Value;
+        }
+        private object get_3_NotifyGalleryView_JumpUrls(object instance)
+        {
+            var that = (global::WaveTools.Views.NotifyViews.NotifyGalleryView)instance;
+            return that.JumpUrls;
+        }
+        private void set_3_NotifyGalleryView_JumpUrls(object instance, object Value)
+        {
+            var that = (global::WaveTools.Views.NotifyViews.NotifyGalleryView)instance;
+            that.JumpUrls = (global::System.Collections.Generic.List<string>)Value;
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlMember CreateXamlMember(string longMemberName)
+        {
+            global::WaveTools.WaveTools_XamlTypeInfo.XamlMember xamlMember = null;
+
+            switch (longMemberName)
+            {
+            case "WaveTools.MainWindow.NavigationView":
+                xamlMember = new global::WaveTools.WaveTools_XamlTypeInfo.XamlMember(this, "NavigationView", "Microsoft.UI.Xaml.Controls.NavigationView", "WaveTools.MainWindow");
+                xamlMember.Getter = new global::WaveTools.WaveTools_XamlTypeInfo.Getter(get_0_MainWindow_NavigationView);
+                break;
+            case "WaveTools.Views.MainView.Pictures":
+                xamlMember = new global::WaveTools.WaveTools_XamlTypeInfo.XamlMember(this, "Pictures", "System.Collections.ObjectModel.ObservableCollection`1<String>", "WaveTools.Views.MainView");
+                xamlMember.Getter = new global::WaveTools.WaveTools_XamlTypeInfo.Getter(get_1_MainView_Pictures);
+                break;
+            case "WaveTools.Views.NotifyViews.NotifyGalleryView.Pictures":
+                xamlMember = new global::WaveTools.WaveTools_XamlTypeInfo.XamlMember(this, "Pictures", "System.Collections.Generic.List`1<String>", "WaveTools.Views.NotifyViews.NotifyGalleryView");
+                xamlMember.Getter = new global::WaveTools.WaveTools_XamlTypeInfo.Getter(get_2_NotifyGalleryView_Pictures);
+                xamlMember.Setter = new global::WaveTools.WaveTools_XamlTypeInfo.Setter(set_2_NotifyGalleryView_Pictures);
+                break;
+            case "WaveTools.Views.NotifyViews.NotifyGalleryView.JumpUrls":
+                xamlMember = new global::WaveTools.WaveTools_XamlTypeInfo.XamlMember(this, "JumpUrls", "System.Collections.Generic.List`1<String>", "WaveTools.Views.NotifyViews.NotifyGalleryView");
+                xamlMember.Getter = new global::WaveTools.WaveTools_XamlTypeInfo.Getter(get_3_NotifyGalleryView_JumpUrls);
+                xamlMember.Setter = new global::WaveTools.WaveTools_XamlTypeInfo.Setter(set_3_NotifyGalleryView_JumpUrls);
+                break;
+            default:
+                // A member of a WinUI type in the table: WinUI's own provider holds it.
+                int dot = longMemberName.LastIndexOf('.');
+                if (dot > 0 && LookupTypeIndexByName(longMemberName.Substring(0, dot)) != -1)
+                {
+                    global::Microsoft.UI.Xaml.Markup.IXamlType otherType = CheckOtherMetadataProvidersForName(longMemberName.Substring(0, dot));
+                    return otherType == null ? null : otherType.GetMember(longMemberName.Substring(dot + 1));
+                }
+                break;
+            }
+            return xamlMember;
+        }
+
+        private global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider> OtherProviders
+        {
+            get
+            {
+                if(_otherProviders == null)
+                {
+                    _otherProviders = new global::System.Collections.Generic.List<global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider>();
+                    _otherProviders.Add(new global::Microsoft.UI.Xaml.XamlTypeInfo.XamlControlsXamlMetaDataProvider());
+                }
+                return _otherProviders;
+            }
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForName(string typeName)
+        {
+            foreach(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(typeName);
+                if(xamlType != null)
+                {
+                    return xamlType;
+                }
+            }
+            return null;
+        }
+
+        private global::Microsoft.UI.Xaml.Markup.IXamlType CheckOtherMetadataProvidersForType(global::System.Type type)
+        {
+            foreach(global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider xmp in OtherProviders)
+            {
+                global::Microsoft.UI.Xaml.Markup.IXamlType xamlType = xmp.GetXamlType(type);
+                if(xamlType != null)
+                {
+                    return xamlType;
+                }
+            }
+            return null;
+        }
+    }
+
+    /// <summary>
+    /// The program's type information as WinUI asks for it; the App hands it on.
+    /// </summary>
+    public sealed partial class XamlMetaDataProvider : global::Microsoft.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider _provider = new global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider();
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            return _provider.GetXamlTypeByType(type);
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            return _provider.GetXamlTypeByName(fullName);
+        }
+
+        public global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[] GetXmlnsDefinitions()
+        {
+            return new global::Microsoft.UI.Xaml.Markup.XmlnsDefinition[0];
+        }
+    }
+
+    internal delegate object Activator();
+    internal delegate void AddToCollection(object instance, object item);
+    internal delegate void AddToDictionary(object instance, object key, object item);
+    internal delegate object Getter(object instance);
+    internal delegate void Setter(object instance, object value);
+
+    /// <summary>
+    /// A type that WinUI itself knows: only its name and type are answered here.
+    /// </summary>
+    internal partial class XamlSystemBaseType : global::Microsoft.UI.Xaml.Markup.IXamlType
+    {
+        private string _fullName;
+        private global::System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public global::System.Type UnderlyingType { get { return _underlyingType; } }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty { get { return null; } }
+
+        virtual public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+
+        virtual public bool IsArray { get { return false; } }
+
+        virtual public bool IsCollection { get { return false; } }
+
+        virtual public bool IsConstructible { get { return false; } }
+
+        virtual public bool IsDictionary { get { return false; } }
+
+        public bool IsMarkupExtension { get { return false; } }
+
+        virtual public bool IsBindable { get { return false; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType ItemType { get { return null; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType KeyType { get { return null; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType BoxedType { get { return null; } }
+
+        virtual public object ActivateInstance() { return null; }
+
+        virtual public void AddToMap(object instance, object key, object item) { }
+
+        virtual public void AddToVector(object instance, object item) { }
+
+        virtual public void RunInitializer() { }
+
+        virtual public object CreateFromString(string input) { return null; }
+    }
+
+    /// <summary>
+    /// A type described by the table: its base type, members, enum values and how to create and fill it.
+    /// </summary>
+    internal partial class XamlUserType : global::WaveTools.WaveTools_XamlTypeInfo.XamlSystemBaseType
+    {
+        private global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        private global::Microsoft.UI.Xaml.Markup.IXamlType _baseType;
+        private string _contentPropertyName;
+        private bool _isBindable;
+        private bool _isReturnTypeStub;
+        private bool _isLocalType;
+        private global::System.Collections.Generic.List<string> _memberNames = new global::System.Collections.Generic.List<string>();
+        private global::System.Collections.Generic.Dictionary<string, object> _enumValues = new global::System.Collections.Generic.Dictionary<string, object>();
+
+        public XamlUserType(global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Microsoft.UI.Xaml.Markup.IXamlType baseType)
+            : base(fullName, fullType)
+        {
+            _provider = provider;
+            _baseType = baseType;
+        }
+
+        public global::WaveTools.WaveTools_XamlTypeInfo.Activator Activator { get; set; }
+
+        public global::WaveTools.WaveTools_XamlTypeInfo.AddToCollection CollectionAdd { get; set; }
+
+        public global::WaveTools.WaveTools_XamlTypeInfo.AddToDictionary DictionaryAdd { get; set; }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+        override public bool IsArray { get { return UnderlyingType.IsArray; } }
+
+        override public bool IsCollection { get { return CollectionAdd != null; } }
+
+        override public bool IsConstructible { get { return Activator != null; } }
+
+        override public bool IsDictionary { get { return DictionaryAdd != null; } }
+
+        override public bool IsBindable { get { return _isBindable; } }
+
+        public bool IsReturnTypeStub { get { return _isReturnTypeStub; } }
+
+        public bool IsLocalType { get { return _isLocalType; } }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember ContentProperty
+        {
+            get { return _provider.GetMemberByLongName(_contentPropertyName); }
+        }
+
+        override public global::Microsoft.UI.Xaml.Markup.IXamlMember GetMember(string name)
+        {
+            return _memberNames.Contains(name) ? _provider.GetMemberByLongName(FullName + "." + name) : null;
+        }
+
+        override public object ActivateInstance()
+        {
+            return Activator();
+        }
+
+        override public void AddToMap(object instance, object key, object item)
+        {
+            DictionaryAdd(instance, key, item);
+        }
+
+        override public void AddToVector(object instance, object item)
+        {
+            CollectionAdd(instance, item);
+        }
+
+        override public void RunInitializer()
+        {
+            global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(UnderlyingType.TypeHandle);
+        }
+
+        override public object CreateFromString(string input)
+        {
+            long value = 0;
+            foreach (string valuePart in input.Split(','))
+            {
+                object partValue;
+                if (!_enumValues.TryGetValue(valuePart.Trim(), out partValue))
+                {
+                    throw new global::System.ArgumentException("'" + input + "' is not a value of " + FullName);
+                }
+                value |= global::System.Convert.ToInt64(partValue);
+            }
+            return global::System.Enum.ToObject(UnderlyingType, value);
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            _memberNames.Add(shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            _enumValues.Add(name, value);
+        }
+
+        public void SetContentPropertyName(string contentPropertyName)
+        {
+            _contentPropertyName = contentPropertyName;
+        }
+
+        public void SetIsBindable()
+        {
+            _isBindable = true;
+        }
+
+        public void SetIsReturnTypeStub()
+        {
+            _isReturnTypeStub = true;
+        }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+    }
+
+    /// <summary>
+    /// A property of one of the program's own types, read and written through its getter and setter.
+    /// </summary>
+    internal partial class XamlMember : global::Microsoft.UI.Xaml.Markup.IXamlMember
+    {
+        private global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider _provider;
+        private string _name;
+        private string _typeName;
+        private string _targetTypeName;
+
+        public XamlMember(global::WaveTools.WaveTools_XamlTypeInfo.XamlTypeInfoProvider provider, string name, string typeName, string targetTypeName)
+        {
+            _provider = provider;
+            _name = name;
+            _typeName = typeName;
+            _targetTypeName = targetTypeName;
+        }
+
+        public global::WaveTools.WaveTools_XamlTypeInfo.Getter Getter { get; set; }
+
+        public global::WaveTools.WaveTools_XamlTypeInfo.Setter Setter { get; set; }
+
+        public string Name { get { return _name; } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+        public global::Microsoft.UI.Xaml.Markup.IXamlType TargetType { get { return _provider.GetXamlTypeByName(_targetTypeName); } }
+
+        public bool IsAttachable { get { return false; } }
+
+        public bool IsDependencyProperty { get { return false; } }
+
+        public bool IsReadOnly { get { return Setter == null; } }
+
+        public object GetValue(object instance)
+        {
+            return Getter(instance);
+        }
+
+        public void SetValue(object instance, object value)
+        {
+            if (Setter == null)
+            {
+                throw new global::System.InvalidOperationException(_targetTypeName + "." + _name + " is read-only");
+            }
+            Setter(instance, value);
+        }
     }
 }

@@ -1,0 +1,6 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace WaveTools.Views.FirstRunViews {
+    public class FirstRunTheme : Page {
+    }
+}

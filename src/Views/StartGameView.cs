@@ -1,0 +1,6 @@
+using Microsoft.UI.Xaml.Controls;
+
+namespace WaveTools.Views {
+    public class StartGameView : Page {
+    }
+}

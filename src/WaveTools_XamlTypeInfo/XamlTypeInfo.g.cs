@@ -814,10 +814,6 @@ namespace WaveTools.WaveTools_XamlTypeInfo
 
         public void SetValue(object instance, object value)
         {
-            if (Setter == null)
-            {
-                throw new global::System.InvalidOperationException(_targetTypeName + "." + _name + " is read-only");
-            }
             Setter(instance, value);
         }
     }

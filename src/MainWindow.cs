@@ -17,6 +17,7 @@ namespace WaveTools {
         public MainWindow() {
             SystemBackdrop = new MicaBackdrop();
             NavigationView.Content = _frame;
+            NavigationView.IsSettingsVisible = false;
             NavigationViewItem mainItem = null;
             var folders = typeof(MainWindow).Assembly.GetTypes()
                 .Where(type => type.IsSubclassOf(typeof(Page)))

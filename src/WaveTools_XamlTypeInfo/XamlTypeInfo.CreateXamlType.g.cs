@@ -553,7 +553,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 55:// Microsoft.UI.Xaml.Controls.IconElement
+            case 55:// Microsoft.UI.Xaml.Controls.InfoBadge
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType55 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Control"));
                     userType55.SetIsReturnTypeStub();
@@ -710,7 +710,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 69:// WaveTools.AboutView
+            case 69:// WaveTools.Views.AboutView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType69 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType69.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_69_AboutView);
@@ -731,7 +731,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 72:// WaveTools.DonationView
+            case 72:// WaveTools.Views.DonationView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType72 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType72.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_72_DonationView);
@@ -740,7 +740,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 73:// WaveTools.FirstRunAnimation
+            case 73:// WaveTools.Views.FirstRunViews.FirstRunAnimation
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType73 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType73.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_73_FirstRunAnimation);
@@ -749,7 +749,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 74:// WaveTools.FirstRunExtra
+            case 74:// WaveTools.Views.FirstRunViews.FirstRunExtra
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType74 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType74.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_74_FirstRunExtra);
@@ -758,7 +758,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 75:// WaveTools.FirstRunFinish
+            case 75:// WaveTools.Views.FirstRunViews.FirstRunFinish
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType75 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType75.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_75_FirstRunFinish);
@@ -767,7 +767,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 76:// WaveTools.FirstRunGetDepend
+            case 76:// WaveTools.Views.FirstRunViews.FirstRunGetDepend
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType76 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType76.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_76_FirstRunGetDepend);
@@ -776,7 +776,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 77:// WaveTools.FirstRunInit
+            case 77:// WaveTools.Views.FirstRunViews.FirstRunInit
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType77 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType77.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_77_FirstRunInit);
@@ -785,7 +785,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 78:// WaveTools.FirstRunSourceSelect
+            case 78:// WaveTools.Views.FirstRunViews.FirstRunSourceSelect
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType78 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType78.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_78_FirstRunSourceSelect);
@@ -794,7 +794,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 79:// WaveTools.FirstRunTheme
+            case 79:// WaveTools.Views.FirstRunViews.FirstRunTheme
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType79 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType79.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_79_FirstRunTheme);
@@ -803,7 +803,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 80:// WaveTools.helper.RankTypeToBackgroundColorConverter
+            case 80:// WaveTools.Views.GachaViews.RankTypeToBackgroundColorConverter
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType80 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                     userType80.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_80_RankTypeToBackgroundColorConverter);
@@ -812,7 +812,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 81:// WaveTools.helper.CountToBackgroundColorConverter
+            case 81:// WaveTools.Views.GachaViews.CountToBackgroundColorConverter
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType81 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                     userType81.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_81_CountToBackgroundColorConverter);
@@ -821,7 +821,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 82:// WaveTools.helper.CountToProgressBackgroundColorConverter
+            case 82:// WaveTools.Views.GachaViews.CountToProgressBackgroundColorConverter
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType82 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                     userType82.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_82_CountToProgressBackgroundColorConverter);
@@ -830,7 +830,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 83:// WaveTools.helper.CountToProgressWidthConverter
+            case 83:// WaveTools.Views.GachaViews.CountToProgressWidthConverter
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType83 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
                     userType83.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_83_CountToProgressWidthConverter);
@@ -839,7 +839,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 84:// WaveTools.TempGachaView
+            case 84:// WaveTools.Views.GachaViews.TempGachaView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType84 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType84.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_84_TempGachaView);
@@ -939,7 +939,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 93:// WaveTools.MainView
+            case 93:// WaveTools.Views.MainView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType93 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType93.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_93_MainView);
@@ -967,7 +967,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 96:// WaveTools.NotifyAnnounceView
+            case 96:// WaveTools.Views.NotifyViews.NotifyAnnounceView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType96 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType96.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_96_NotifyAnnounceView);
@@ -1020,7 +1020,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 101:// WaveTools.NotifyGalleryView
+            case 101:// WaveTools.Views.NotifyViews.NotifyGalleryView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType101 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType101.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_101_NotifyGalleryView);
@@ -1040,7 +1040,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 103:// WaveTools.NotifyMessageView
+            case 103:// WaveTools.Views.NotifyViews.NotifyMessageView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType103 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType103.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_103_NotifyMessageView);
@@ -1049,7 +1049,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 104:// WaveTools.NotifyNotificationView
+            case 104:// WaveTools.Views.NotifyViews.NotifyNotificationView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType104 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType104.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_104_NotifyNotificationView);
@@ -1058,7 +1058,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 105:// WaveTools.AccountView
+            case 105:// WaveTools.Views.SGViews.AccountView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType105 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType105.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_105_AccountView);
@@ -1075,7 +1075,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 107:// WaveTools.GraphicSettingView
+            case 107:// WaveTools.Views.SGViews.GraphicSettingView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType107 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType107.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_107_GraphicSettingView);
@@ -1084,7 +1084,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 108:// WaveTools.StartGameView
+            case 108:// WaveTools.Views.StartGameView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType108 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType108.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_108_StartGameView);
@@ -1093,7 +1093,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 109:// WaveTools.AdvancedGraphicSettingsView
+            case 109:// WaveTools.Views.ToolViews.AdvancedGraphicSettingsView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType109 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType109.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_109_AdvancedGraphicSettingsView);
@@ -1102,7 +1102,7 @@ namespace WaveTools.WaveTools_XamlTypeInfo
                 }
                 break;
 
-            case 110:// WaveTools.GachaView
+            case 110:// WaveTools.Views.ToolViews.GachaView
                 {
                     global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType userType110 = new global::WaveTools.WaveTools_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Page"));
                     userType110.Activator = new global::WaveTools.WaveTools_XamlTypeInfo.Activator(Activate_110_GachaView);

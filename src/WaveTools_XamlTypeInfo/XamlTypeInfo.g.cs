@@ -425,13 +425,13 @@ namespace WaveTools.WaveTools_XamlTypeInfo
         private void MapAdd_0_XamlControlsResources(object instance, object key, object item)
         {
             var that = (global::System.Collections.Generic.IDictionary<object,object>)instance;
-            that.Add((object)key, (object)item);
+            that.Add(key, item);
         }
 
         private void VectorAdd_37_IList(object instance, object item)
         {
             var that = (global::System.Collections.Generic.ICollection<object>)instance;
-            that.Add((object)item);
+            that.Add(item);
         }
 
         private void VectorAdd_90_IList(object instance, object item)
